@@ -41,7 +41,7 @@ static class FormDriver
         {
             foreach (Form open in Application.OpenForms)
             {
-                if (open == form)
+                if (!open.Modal)
                     continue;
                 // Mono's message box draws its text itself and keeps it in this field.
                 FieldInfo text = open.GetType().GetField("msgbox_text", Private);

@@ -81,6 +81,36 @@ namespace PACNET
             return ReadModuleSafeValueDO(hPort, address, totalCh, ref value);
         }
 
+        public static bool WriteAO(IntPtr hPort, int address, int channel, int totalCh, float value)
+        {
+            return WriteAnalog(hPort, address, channel, totalCh, Module.Output, value);
+        }
+
+        public static bool ReadAO(IntPtr hPort, int address, int channel, int totalCh, ref float value)
+        {
+            return ReadAnalog(hPort, address, channel, totalCh, Module.Output, ref value);
+        }
+
+        public static bool WriteModulePowerOnValueAO(IntPtr hPort, int address, int channel, int totalCh, float value)
+        {
+            return WriteAnalog(hPort, address, channel, totalCh, Module.PowerOn, value);
+        }
+
+        public static bool ReadModulePowerOnValueAO(IntPtr hPort, int address, int channel, int totalCh, ref float value)
+        {
+            return ReadAnalog(hPort, address, channel, totalCh, Module.PowerOn, ref value);
+        }
+
+        public static bool WriteModuleSafeValueAO(IntPtr hPort, int address, int channel, int totalCh, float value)
+        {
+            return WriteAnalog(hPort, address, channel, totalCh, Module.Safe, value);
+        }
+
+        public static bool ReadModuleSafeValueAO(IntPtr hPort, int address, int channel, int totalCh, ref float value)
+        {
+            return ReadAnalog(hPort, address, channel, totalCh, Module.Safe, ref value);
+        }
+
         /// <summary>
         /// Enabled, the timeout is 1 to 255 tenths of a second; the count starts again now.
         /// </summary>
@@ -137,11 +167,9 @@ namespace PACNET
         /// </summary>
         static bool WriteDigital(IntPtr hPort, int address, int totalCh, int kind, uint value)
         {
-            Module module = UART.FindModule(hPort, address);
+            Module module = FindModule(hPort, address, 0, totalCh);
             if (module == null)
                 return false;
-            if (totalCh < 1 || totalCh > 32)
-                return ErrHandling.Fail(ErrCode.InvalidChannel);
             if (kind == Module.Output && module.TimedOut)
                 return ErrHandling.Fail(ErrCode.WatchdogTimeout);
             module.Digital[kind] = value & ChannelMask(totalCh);
@@ -150,13 +178,50 @@ namespace PACNET
 
         static bool ReadDigital(IntPtr hPort, int address, int totalCh, int kind, ref uint value)
         {
-            Module module = UART.FindModule(hPort, address);
+            Module module = FindModule(hPort, address, 0, totalCh);
             if (module == null)
                 return false;
-            if (totalCh < 1 || totalCh > 32)
-                return ErrHandling.Fail(ErrCode.InvalidChannel);
             value = module.Digital[kind] & ChannelMask(totalCh);
             return true;
+        }
+
+        /// <summary>
+        /// An output write fails with WatchdogTimeout, changing nothing, while the watchdog has
+        /// timed out.
+        /// </summary>
+        static bool WriteAnalog(IntPtr hPort, int address, int channel, int totalCh, int kind, float value)
+        {
+            Module module = FindModule(hPort, address, channel, totalCh);
+            if (module == null)
+                return false;
+            if (kind == Module.Output && module.TimedOut)
+                return ErrHandling.Fail(ErrCode.WatchdogTimeout);
+            module.Analog[kind, channel] = value;
+            return true;
+        }
+
+        static bool ReadAnalog(IntPtr hPort, int address, int channel, int totalCh, int kind, ref float value)
+        {
+            Module module = FindModule(hPort, address, channel, totalCh);
+            if (module == null)
+                return false;
+            value = module.Analog[kind, channel];
+            return true;
+        }
+
+        /// <summary>
+        /// The module, as UART.FindModule gives it, when total channels is 1 to 32 and the channel
+        /// 0 to total-1; else null and InvalidChannel.
+        /// </summary>
+        static Module FindModule(IntPtr hPort, int address, int channel, int totalCh)
+        {
+            Module module = UART.FindModule(hPort, address);
+            if (module != null && (totalCh < 1 || totalCh > 32 || channel < 0 || channel >= totalCh))
+            {
+                ErrHandling.Fail(ErrCode.InvalidChannel);
+                return null;
+            }
+            return module;
         }
 
         static uint ChannelMask(int totalCh)
