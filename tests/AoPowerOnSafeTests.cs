@@ -12,7 +12,8 @@ public class AoPowerOnSafeTests
     static AoForm Show(string port)
     {
         AoForm form = new AoForm();
-        form.Show();
+        // What showing the form runs.
+        Click(form, "Form1_Load");
         Type(form, "cmbCOMPort", port);
         return form;
     }

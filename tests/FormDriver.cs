@@ -30,10 +30,19 @@ static class FormDriver
     }
 
     /// <summary>
-    /// Calls the handler that a button or box runs, closes any message box it shows and gives that
-    /// box's text, or null when it shows none.
+    /// Calls the handler that a button or the form runs, closes any message box it shows and gives
+    /// that box's text, or null when it shows none.
     /// </summary>
     public static string Click(Form form, string handler, object sender = null)
+    {
+        return ShownBy(() => form.GetType().GetMethod(handler, Private).Invoke(form, new[] { sender ?? form, EventArgs.Empty }));
+    }
+
+    /// <summary>
+    /// Does what a user does, closes any message box that shows meanwhile and gives that box's
+    /// text, or null when none shows.
+    /// </summary>
+    public static string ShownBy(Action action)
     {
         string shown = null;
         Timer closer = new Timer { Interval = 20 };
@@ -53,7 +62,7 @@ static class FormDriver
         closer.Start();
         try
         {
-            form.GetType().GetMethod(handler, Private).Invoke(form, new[] { sender ?? form, EventArgs.Empty });
+            action();
         }
         catch (TargetInvocationException e)
         {

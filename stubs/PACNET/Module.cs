@@ -1,6 +1,6 @@
 // Stand-in for one I/O module on the serial line, which can't be had here: it keeps the module's
-// outputs, power-on and safe values, and watchdog. Time is read from the clock on
-// each call; no timers, no threads.
+// outputs, power-on and safe values, watchdog and PWM channels. Time is read from the clock on each
+// call; no timers, no threads.
 using System;
 
 namespace PACNET
@@ -17,6 +17,11 @@ namespace PACNET
         /// The same three for each of 32 analog channels: [Output, channel] and so on.
         /// </summary>
         internal readonly float[,] Analog = new float[3, 32];
+        internal readonly PwmChannel[] Pwm = new PwmChannel[8];
+        /// <summary>
+        /// The PWM settings as SavePWMConfig stored them last.
+        /// </summary>
+        internal PwmChannel[] SavedPwm;
 
         internal short WdtEnable;
         /// <summary>
@@ -30,6 +35,12 @@ namespace PACNET
         internal DateTime WdtSince = DateTime.UtcNow;
         internal bool TimedOut;
 
+        internal Module()
+        {
+            for (int i = 0; i < Pwm.Length; i++)
+                Pwm[i] = new PwmChannel();
+        }
+
         /// <summary>
         /// An enabled watchdog with no refresh for longer than its timeout times out: the outputs
         /// take their safe values and stay so until ResetModuleWDT.
@@ -42,6 +53,41 @@ namespace PACNET
             Digital[Output] = Digital[Safe];
             for (int ch = 0; ch < 32; ch++)
                 Analog[Output, ch] = Analog[Safe, ch];
+        }
+    }
+
+    internal class PwmChannel
+    {
+        internal uint Frequency = 1000;
+        internal float Duty = 50;
+        internal int PulseCount = 10000;
+        /// <summary>
+        /// 0 burst count, 1 continuous.
+        /// </summary>
+        internal int Mode;
+        DateTime runsUntil = DateTime.MinValue;
+
+        /// <summary>
+        /// A burst stops by itself once its pulses have gone out at its frequency.
+        /// </summary>
+        internal bool Running
+        {
+            get { return DateTime.UtcNow < runsUntil; }
+        }
+
+        internal void Start()
+        {
+            runsUntil = Mode == 0 ? DateTime.UtcNow.AddSeconds((double)PulseCount / Frequency) : DateTime.MaxValue;
+        }
+
+        internal void Stop()
+        {
+            runsUntil = DateTime.MinValue;
+        }
+
+        internal PwmChannel Copy()
+        {
+            return (PwmChannel)MemberwiseClone();
         }
     }
 }
