@@ -122,6 +122,23 @@ public class PwmTests
     }
 
     [Fact]
+    public void AfterReadABoxLeavesRunningChannelsRunning()
+    {
+        PwmForm earlier = Open("PWM_Running");
+        Get<ComboBox>(earlier, "cboMode0").SelectedIndex = 1;
+        Apply(earlier, 0);
+        Tick(earlier, 0, true);
+
+        // A new run of the program finds channel 0 running.
+        PwmForm form = Open("PWM_Running");
+        Click(form, "btnRead_Click");
+        Assert.Null(Tick(form, 1, true));
+        Click(form, "btnRead_Click");
+        AssertStatus(form, 0, true);
+        AssertStatus(form, 1, true);
+    }
+
+    [Fact]
     public void ReadShowsABurstChannelOffOnceItsPulsesHaveGoneOut()
     {
         PwmForm form = Open("PWM_Burst");

@@ -13,8 +13,8 @@ namespace _7K87K_PWM
 		#region Declaration
 		private IntPtr hPort;
 		/// <summary>
-		/// Holds each channel's start bit as last set through a checkbox. EnablePWM packs all eight
-		/// into one mask.
+		/// Holds each channel's start bit as last set through a checkbox or read from the module.
+		/// EnablePWM packs all eight into one mask.
 		/// </summary>
 		private static byte[] pwmStartBit = new byte[8];
 		/// <summary>
@@ -36,6 +36,9 @@ namespace _7K87K_PWM
 		{
 			// With the default fields this gives "COM5,9600".
 			string strPort = "COM" + txtPort.Text + "," + txtBaudrate.Text;
+			// A second Open without Close releases the port opened before.
+			if (this.hPort != IntPtr.Zero)
+				UART.Close(this.hPort);
 			this.hPort = UART.Open(strPort);
 			// A handle of -1 means the open failed, and ErrHandling.GetLastError gives the reason.
 			if (this.hPort == (IntPtr)(-1))
@@ -48,6 +51,7 @@ namespace _7K87K_PWM
 		private void btnClose_Click(object sender, System.EventArgs e)
 		{
 			UART.Close(this.hPort);
+			this.hPort = IntPtr.Zero;
 		}
 
 		private void ConfigPWMSettings(object sender, System.EventArgs e)
@@ -101,15 +105,33 @@ namespace _7K87K_PWM
 
 			float fDuty = 0;
 			bReturn = PWM.GetPWMDuty(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(this.txtAddress.Text)), chIndex, ref fDuty);
+			if (!bReturn)
+			{
+				uint error = ErrHandling.GetLastError();
+				MessageBox.Show(((ErrCode)error).ToString() + "\nError Code: 0x" + error.ToString("X"));
+				return;
+			}
 			// Shows one decimal and at least two integer digits, so 5 becomes "05.0".
 			txtDutyArray[chIndex].Text = fDuty.ToString("00.0");
 
 			int iCnt = 0;
 			bReturn = PWM.GetPWMPulseCount(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(this.txtAddress.Text)), chIndex, ref iCnt);
+			if (!bReturn)
+			{
+				uint error = ErrHandling.GetLastError();
+				MessageBox.Show(((ErrCode)error).ToString() + "\nError Code: 0x" + error.ToString("X"));
+				return;
+			}
 			txtCntArray[chIndex].Text = iCnt.ToString();
 
 			int iMode = 0;
 			bReturn = PWM.GetPWMMode(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(this.txtAddress.Text)), chIndex, ref iMode);
+			if (!bReturn)
+			{
+				uint error = ErrHandling.GetLastError();
+				MessageBox.Show(((ErrCode)error).ToString() + "\nError Code: 0x" + error.ToString("X"));
+				return;
+			}
 			cboModeArray[chIndex].SelectedIndex = iMode;
 		}
 
@@ -155,10 +177,12 @@ namespace _7K87K_PWM
 					lbPWMActiveArray[i].Text = "ON";
 					lbPWMActiveArray[i].BackColor = Color.Red;
 
-					// Guards this Checked change so EnablePWM does not act on it.
+					// Guards this Checked change so EnablePWM does not act on it; the start bit
+					// takes the module's state instead.
 					activated = false;
 					ckPWMArray[i].Checked = true;
 					activated = true;
+					pwmStartBit[i] = 1;
 				}
 				else
 				{
@@ -168,6 +192,7 @@ namespace _7K87K_PWM
 					activated = false;
 					ckPWMArray[i].Checked = false;
 					activated = true;
+					pwmStartBit[i] = 0;
 				}
 
 				if (pbDI[i] == 1)
