@@ -157,14 +157,15 @@ public class DoPowerOnSafeTests
     }
 
     [Fact]
-    public void ButtonsBeforeOpenOrAfterAFailedOpenFailWithInvalidHandle()
+    public void ButtonsBeforeOpenFailWithInvalidHandleAndAFailedOpenKeepsOpenEnabled()
     {
         DoForm form = new DoForm();
         Assert.Equal("InvalidHandle\nError Code: 0x2", Click(form, "btnWrite_Click"));
 
         Type(form, "cmbCOMPort", "COM_DO_NoBaud");
-        Click(form, "btnOpen_Click");
-        Assert.Equal("InvalidHandle\nError Code: 0x2", Click(form, "btnCfgWDT_Click"));
+        Assert.Equal("InvalidPort\nError Code: 0x1", Click(form, "btnOpen_Click"));
+        Assert.True(Get<Button>(form, "btnOpen").Enabled);
+        Assert.False(Get<Button>(form, "btnClose").Enabled);
     }
 
     [Theory]

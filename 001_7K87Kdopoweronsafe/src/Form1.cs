@@ -56,6 +56,13 @@ namespace _7K87K_do_poweron_safe
             // Builds the "port,baud" text for UART.Open, for example "COM3,115200"; the baud box
             // starts with no selection, so the user must pick one first.
             hPort = UART.Open(cmbCOMPort.Text + "," + cmbBaudRate.Text);
+            // A handle of -1 means the open failed: the error is shown and the buttons stay as they are.
+            if (hPort == (IntPtr)(-1))
+            {
+                uint dwErr = ErrHandling.GetLastError();
+                MessageBox.Show(((ErrCode)dwErr) + "\nError Code: 0x" + dwErr.ToString("X"));
+                return;
+            }
             btnOpen.Enabled = false;
             btnClose.Enabled = true;
             panel1.Enabled = true;
