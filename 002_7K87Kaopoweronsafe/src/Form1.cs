@@ -62,6 +62,13 @@ namespace _7K87K_ao_poweron_safe
         {
             // Open COM port
             hPort = UART.Open(cmbCOMPort.Text + "," + cmbBaudRate.Text);
+            // A handle of -1 means the open failed: the error is shown and the panel stays disabled.
+            if (hPort == (IntPtr)(-1))
+            {
+                uint dwErrCode = ErrHandling.GetLastError();
+                MessageBox.Show(((ErrCode)dwErrCode).ToString() + "\nError Code: 0x" + dwErrCode.ToString("X"));
+                return;
+            }
 
             btnOpenCom.Enabled = false;
             btnCloseCom.Enabled = true;
