@@ -5,7 +5,7 @@ using static FormDriver;
 using AoForm = _7K87K_ao_poweron_safe.Form1;
 
 /// <summary>
-/// The analog-output program (002), each test on a port of its own.
+/// The analog-output program, each test on a port of its own.
 /// </summary>
 public class AoPowerOnSafeTests
 {

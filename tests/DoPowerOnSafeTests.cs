@@ -5,7 +5,7 @@ using static FormDriver;
 using DoForm = _7K87K_do_poweron_safe.Form1;
 
 /// <summary>
-/// The digital-output program (001), each test on a port of its own.
+/// The digital-output program, each test on a port of its own.
 /// </summary>
 public class DoPowerOnSafeTests
 {

@@ -8,7 +8,7 @@ using static FormDriver;
 using PwmForm = _7K87K_PWM.Form1;
 
 /// <summary>
-/// The PWM program (003), each test on a port of its own.
+/// The PWM program, each test on a port of its own.
 /// </summary>
 public class PwmTests
 {
