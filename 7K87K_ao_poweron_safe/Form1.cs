@@ -47,7 +47,7 @@ namespace _7K87K_ao_poweron_safe
         {
             // The raw address is wrapped by PAC_REMOTE_IO before use. Every PAC_IO call below
             // takes the wrapped value, not the typed number.
-            iAddress = (int)PAC_IO.PAC_REMOTE_IO(Convert.ToInt32(txtAddress.Text));
+            iAddress = PAC_IO.PAC_REMOTE_IO(Convert.ToInt32(txtAddress.Text));
 
             iCurrentCh = Convert.ToInt32(txtCurrentCH.Text);
             iTotalCh   = Convert.ToInt32(txtTotalCH.Text);
@@ -106,7 +106,7 @@ namespace _7K87K_ao_poweron_safe
 
             GetTxtValue();
 
-            bResult = PAC_IO.WriteAO(hPort, iAddress, iCurrentCh, iTotalCh, (float)fValue);
+            bResult = PAC_IO.WriteAO(hPort, iAddress, iCurrentCh, iTotalCh, fValue);
 
             if (!bResult)
             {
@@ -124,12 +124,12 @@ namespace _7K87K_ao_poweron_safe
         {
             bool   bResult;
             uint   dwErrCode;
-            float  fvalue = 0;
+            float  fReadValue = 0;
             ErrCode enumErrCode;
 
             GetTxtValue();
 
-            bResult = PAC_IO.ReadAO(hPort, iAddress, iCurrentCh, iTotalCh, ref fvalue);
+            bResult = PAC_IO.ReadAO(hPort, iAddress, iCurrentCh, iTotalCh, ref fReadValue);
 
             if (!bResult)
             {
@@ -140,8 +140,8 @@ namespace _7K87K_ao_poweron_safe
                 MessageBox.Show(enumErrCode.ToString() + "\nError Code: 0x" + dwErrCode.ToString("X"));
             }
 
-            // Runs on failure too. fvalue starts at 0, so a call that leaves it unchanged shows 0.
-            txtRead.Text = "Read AO: " + fvalue.ToString();
+            // Runs on failure too. fReadValue starts at 0, so a call that leaves it unchanged shows 0.
+            txtRead.Text = "Read AO: " + fReadValue.ToString();
         }
 
         private void btnClear_Click(object sender, EventArgs e)
@@ -153,7 +153,7 @@ namespace _7K87K_ao_poweron_safe
             GetTxtValue();
             // Writes 0.0 to the current channel. txtValue is reset to "0" afterwards, whether or
             // not the write succeeded.
-            bResult = PAC_IO.WriteAO(hPort, iAddress, iCurrentCh, iTotalCh, (float)0);
+            bResult = PAC_IO.WriteAO(hPort, iAddress, iCurrentCh, iTotalCh, 0);
 
             if (!bResult)
             {
@@ -178,7 +178,7 @@ namespace _7K87K_ao_poweron_safe
             // The box is in units of 0.1 s, so 50 means 5 s. The number is passed on unscaled.
             iTime = Convert.ToInt32(txtbWTDTimeout.Text);
 
-            bResult = PAC_IO.SetModuleWDTConfig(hPort, iAddress, (short)0x01, (int)iTime, (int)0);
+            bResult = PAC_IO.SetModuleWDTConfig(hPort, iAddress, 0x01, iTime, 0);
 
             if (!bResult)
             {
@@ -261,12 +261,12 @@ namespace _7K87K_ao_poweron_safe
         {
             bool bResult;
             uint dwErrCode;
-            float dwCh = 0;
+            float fReadValue = 0;
             ErrCode enumErrCode;
 
             GetTxtValue();
 
-            bResult = PAC_IO.ReadModulePowerOnValueAO(hPort, iAddress, iCurrentCh, iTotalCh, ref dwCh);
+            bResult = PAC_IO.ReadModulePowerOnValueAO(hPort, iAddress, iCurrentCh, iTotalCh, ref fReadValue);
 
             if (!bResult)
             {
@@ -277,7 +277,7 @@ namespace _7K87K_ao_poweron_safe
                 MessageBox.Show(enumErrCode.ToString() + "\nError Code: 0x" + dwErrCode.ToString("X"));
             }
 
-            txtRead.Text = "Read PowerOn ValueAO: " + dwCh.ToString();
+            txtRead.Text = "Read PowerOn ValueAO: " + fReadValue.ToString();
         }
 
         private void btnWritePower_Click(object sender, EventArgs e)
@@ -304,12 +304,12 @@ namespace _7K87K_ao_poweron_safe
         {
             bool bResult;
             uint dwErrCode;
-            float dwCh = 0;
+            float fReadValue = 0;
             ErrCode enumErrCode;
 
             GetTxtValue();
 
-            bResult = PAC_IO.ReadModuleSafeValueAO(hPort, iAddress, iCurrentCh, iTotalCh, ref dwCh);
+            bResult = PAC_IO.ReadModuleSafeValueAO(hPort, iAddress, iCurrentCh, iTotalCh, ref fReadValue);
 
             if (!bResult)
             {
@@ -320,7 +320,7 @@ namespace _7K87K_ao_poweron_safe
                 MessageBox.Show(enumErrCode.ToString() + "\nError Code: 0x" + dwErrCode.ToString("X"));
             }
 
-            txtRead.Text = "Read Safe ValueAO: " + dwCh.ToString();
+            txtRead.Text = "Read Safe ValueAO: " + fReadValue.ToString();
         }
 
         private void btnWriteSafe_Click(object sender, EventArgs e)
