@@ -96,19 +96,19 @@ namespace _7K87K_do_poweron_safe
         {
             bool fSts;
             uint dwErr;
-            uint lSDIValue = 0;
+            uint lReadValue = 0;
 
             GetTextValue();
-            // On failure lSDIValue keeps its initial 0, so the box still shows "ReadDO(HEX): 0"
+            // On failure lReadValue keeps its initial 0, so the box still shows "ReadDO(HEX): 0"
             // after the error message.
-            fSts = PAC_IO.ReadDO(hPort, iAddress, iTotalCh, ref lSDIValue);
+            fSts = PAC_IO.ReadDO(hPort, iAddress, iTotalCh, ref lReadValue);
             if (!fSts)
             {
                 dwErr = ErrHandling.GetLastError();
                 MessageBox.Show(((ErrCode)dwErr) + "\nError Code: 0x" + dwErr.ToString("X"));
             }
             // Lowercase hex without leading zeros: 0x00F0 shows as "f0".
-            txtRead.Text = "ReadDO(HEX): " + Convert.ToString(lSDIValue, 16);
+            txtRead.Text = "ReadDO(HEX): " + Convert.ToString(lReadValue, 16);
         }
 
         private void btnClear_Click(object sender, EventArgs e)
@@ -268,17 +268,17 @@ namespace _7K87K_do_poweron_safe
         {
             bool fSts;
             uint dwErr;
-            uint lSDIValue = 0;
+            uint lReadValue = 0;
 
             GetTextValue();
-            fSts = PAC_IO.ReadDO_MF(hPort, iAddress, iTotalCh, ref lSDIValue);
+            fSts = PAC_IO.ReadDO_MF(hPort, iAddress, iTotalCh, ref lReadValue);
             if (!fSts)
             {
                 dwErr = ErrHandling.GetLastError();
                 MessageBox.Show(((ErrCode)dwErr) + "\nError Code: 0x" + dwErr.ToString("X"));
             }
             // Uses the same prefix as the plain read, so the text does not show which variant ran.
-            txtRead.Text = "ReadDO(HEX): " + Convert.ToString(lSDIValue, 16);
+            txtRead.Text = "ReadDO(HEX): " + Convert.ToString(lReadValue, 16);
         }
 
         private void btnWrite_MF_Click(object sender, EventArgs e)
